@@ -1091,7 +1091,7 @@ namespace QuasaZo {
                 newMembershipEntry.GroupID = (Remove ? loggedOffGroupEntry.GroupID : loggedGroupEntry.GroupID);
                 newMembershipEntry.Position = 0;
 
-                Tracing.LibrarySession.LogString(Remove ? "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Removing member from logged off group" : "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Removing member from logged on group", UserName);
+                Tracing.LibrarySession.LogString(Remove ? "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Removing member from logged on group" : "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Removing member from logged off group", UserName);
                 if (Remove == false)
                 {
                     loggedGroupEntry.MembershipEntryCollection.Add(newMembershipEntry);

@@ -1,5 +1,6 @@
 namespace QueueLibrary.Tests
 {
+    using System.Diagnostics;
     using System.IO;
     using System.Linq;
     using QuasaZo;
@@ -33,7 +34,12 @@ namespace QueueLibrary.Tests
             Assert.Equal(new[] { anna }, Members("Sales"));
             Assert.Empty(Members("Sales (logged off)"));
 
+            StringWriter trace = new StringWriter();
+            TextWriterTraceListener listener = new TextWriterTraceListener(trace);
+            Trace.Listeners.Add(listener);
             Assert.Equal(RESULT.OK, service.AddRemoveUserToOrFromGroup("Anna Logon", "Sales", 0, 0, true, 1));
+            Trace.Listeners.Remove(listener);
+            Assert.Contains("String;QueueLibrary::Service:AddRemoveUserToOrFromGroup:Removing member from logged on group;Anna Logon", trace.ToString());
             Assert.Empty(Members("Sales"));
             Assert.Equal(new[] { anna }, Members("Sales (logged off)"));
 
