@@ -1163,7 +1163,12 @@ namespace QuasaZo {
         {
             LibManager.AuthenticationMode = SWConfigDataClientLib.SProxyObject.AuthenticationMode.NTLM;
             LibManager.BaseProtocol = SWConfigDataClientLib.SProxyObject.BaseProtocol.HTTP;
-            LibManager.WSBaseUrl = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\valdaNo\\Call Queue Controller for VelvodexWare").GetValue("IpPbxServer", "127.0.0.1").ToString();
+            Microsoft.Win32.RegistryKey registryKey1 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\valdaNo\\Call Queue Controller for VelvodexWare");
+            LibManager.WSBaseUrl = "127.0.0.1";
+            if (registryKey1 != null)
+            {
+                LibManager.WSBaseUrl = registryKey1.GetValue("IpPbxServer", "127.0.0.1").ToString();
+            }
         }
 
 		/// <remarks/>
