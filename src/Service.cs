@@ -1167,7 +1167,7 @@ namespace QuasaZo {
             LibManager.WSBaseUrl = "127.0.0.1";
             if (registryKey1 != null)
             {
-                LibManager.WSBaseUrl = registryKey1.GetValue("IpPbxServer", "127.0.0.1").ToString();
+                LibManager.WSBaseUrl = registryKey1.GetValue("IpPbxServer", LibManager.WSBaseUrl).ToString();
             }
         }
 
