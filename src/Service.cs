@@ -68,10 +68,10 @@ namespace QuasaZo {
             Tracing.LibrarySession.EnterMethod("QueueLibrary::Service:Constructor");
 
             string hostName = System.Net.Dns.GetHostName();
-            Microsoft.Win32.RegistryKey registryKey1 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\valdaNo\\Call Queue Controller for VelvodexWare");
+            Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\valdaNo\\Call Queue Controller for VelvodexWare");
             int port = 59988;
-            if (registryKey1 != null) {
-                port = int.Parse(registryKey1.GetValue("ServicePort", port).ToString());
+            if (registryKey != null) {
+                port = int.Parse(registryKey.GetValue("ServicePort", port).ToString());
             }
             string serviceAddress = "soap.tcp://" + hostName + ":" + port + "/WebService/Service.asmx";
             this.Url = serviceAddress;
@@ -1163,11 +1163,11 @@ namespace QuasaZo {
         {
             LibManager.AuthenticationMode = SWConfigDataClientLib.SProxyObject.AuthenticationMode.NTLM;
             LibManager.BaseProtocol = SWConfigDataClientLib.SProxyObject.BaseProtocol.HTTP;
-            Microsoft.Win32.RegistryKey registryKey1 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\valdaNo\\Call Queue Controller for VelvodexWare");
+            Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\valdaNo\\Call Queue Controller for VelvodexWare");
             LibManager.WSBaseUrl = "127.0.0.1";
-            if (registryKey1 != null)
+            if (registryKey != null)
             {
-                LibManager.WSBaseUrl = registryKey1.GetValue("IpPbxServer", LibManager.WSBaseUrl).ToString();
+                LibManager.WSBaseUrl = registryKey.GetValue("IpPbxServer", LibManager.WSBaseUrl).ToString();
             }
         }
 
