@@ -986,10 +986,10 @@ namespace QuasaZo {
             Tracing.LibrarySession.LogBool("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Remove", Remove);
             Tracing.LibrarySession.LogInt("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Logging", Logging);
 
-            SWConfigDataClientLib.Proxies.Groups.GroupEnum loggedGroupEnum;
+            SWConfigDataClientLib.Proxies.Groups.GroupEnum loggedOnGroupEnum;
             SWConfigDataClientLib.Proxies.Groups.GroupEnum loggedOffGroupEnum;
             SWConfigDataClientLib.Proxies.Users.UserEnum getUserEnum;
-            SWConfigDataClientLib.Proxies.Groups.GroupEntry loggedGroupEntry;
+            SWConfigDataClientLib.Proxies.Groups.GroupEntry loggedOnGroupEntry;
             SWConfigDataClientLib.Proxies.Groups.GroupEnum createGroupEnum;
             SWConfigDataClientLib.Proxies.Groups.GroupEntry createLoggedOffGroupEntry;
             SWConfigDataClientLib.Proxies.Groups.GroupEntry loggedOffGroupEntry;
@@ -1001,23 +1001,23 @@ namespace QuasaZo {
                 Tracing.LibrarySession.LogDebug("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Logon to VelvodexServer");
                 VelvodexLogin();
 
-                loggedGroupEnum = LibManager.GetGroupEnum();
+                loggedOnGroupEnum = LibManager.GetGroupEnum();
                 loggedOffGroupEnum = LibManager.GetGroupEnum();
                 getUserEnum = LibManager.GetUserEnum();
 
                 // Search the logged on group
                 Tracing.LibrarySession.LogString("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Search logged on group", GroupName);
-                loggedGroupEnum.ExecuteNameFilter(GroupName, new SWConfigDataClientLib.Data.OrderByList());
-                if (loggedGroupEnum.PrimaryCollection.Count == 0)
+                loggedOnGroupEnum.ExecuteNameFilter(GroupName, new SWConfigDataClientLib.Data.OrderByList());
+                if (loggedOnGroupEnum.PrimaryCollection.Count == 0)
                 {
                     Tracing.LibrarySession.LogError("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Group not found");
                     Tracing.LibrarySession.LeaveMethod("QueueLibrary::Service:AddRemoveUserToOrFromGroup");
                     return RESULT.NotOK;
                 }
-                loggedGroupEntry = loggedGroupEnum.PrimaryCollection[0];
-                Tracing.LibrarySession.LogInt("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Groups found", loggedGroupEnum.PrimaryCollection.Count);
-                Tracing.LibrarySession.LogString("QueueLibrary::Service:AddRemoveUserToOrFromGroup:GroupName", loggedGroupEntry.Name);
-                Tracing.LibrarySession.LogInt("QueueLibrary::Service:AddRemoveUserToOrFromGroup:GroupID", loggedGroupEntry.GroupID);
+                loggedOnGroupEntry = loggedOnGroupEnum.PrimaryCollection[0];
+                Tracing.LibrarySession.LogInt("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Groups found", loggedOnGroupEnum.PrimaryCollection.Count);
+                Tracing.LibrarySession.LogString("QueueLibrary::Service:AddRemoveUserToOrFromGroup:GroupName", loggedOnGroupEntry.Name);
+                Tracing.LibrarySession.LogInt("QueueLibrary::Service:AddRemoveUserToOrFromGroup:GroupID", loggedOnGroupEntry.GroupID);
 
                 // Search the logged off group
                 Tracing.LibrarySession.LogString("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Search logged off group", GroupName + " (logged off)");
@@ -1064,23 +1064,23 @@ namespace QuasaZo {
 
                 // Check if member is allready in group
                 Tracing.LibrarySession.LogDebug("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Check if member is allready in group");
-                foreach (SWConfigDataClientLib.Proxies.Groups.MembershipEntry member in (Remove ? loggedOffGroupEntry.MembershipEntryCollection : loggedGroupEntry.MembershipEntryCollection))
+                foreach (SWConfigDataClientLib.Proxies.Groups.MembershipEntry member in (Remove ? loggedOffGroupEntry.MembershipEntryCollection : loggedOnGroupEntry.MembershipEntryCollection))
                 {
                     if (member.UserID == userEntry.UserID)
                     {
-                        Tracing.LibrarySession.LogDebug("QueueLibrary::Service:AddRemoveUserToOrFromGroup:User " + userEntry.Name + " is allready in group " + (Remove ? loggedOffGroupEntry.Name : loggedGroupEntry.Name));
+                        Tracing.LibrarySession.LogDebug("QueueLibrary::Service:AddRemoveUserToOrFromGroup:User " + userEntry.Name + " is allready in group " + (Remove ? loggedOffGroupEntry.Name : loggedOnGroupEntry.Name));
                         Tracing.LibrarySession.LeaveMethod("QueueLibrary::Service:AddRemoveUserToOrFromGroup");
                         return RESULT.NotOK;
                     }
                 }
 
                 // Check Min/Max users
-                Tracing.LibrarySession.LogInt("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Members in logged on group", loggedGroupEntry.MembershipEntryCollection.Count);
-                if ((!Remove && (loggedGroupEntry.MembershipEntryCollection.Count == MaxMembers && MaxMembers != 0)) || (Remove && (loggedGroupEntry.MembershipEntryCollection.Count == MinMembers && MinMembers != 0)))
+                Tracing.LibrarySession.LogInt("QueueLibrary::Service:AddRemoveUserToOrFromGroup:Members in logged on group", loggedOnGroupEntry.MembershipEntryCollection.Count);
+                if ((!Remove && (loggedOnGroupEntry.MembershipEntryCollection.Count == MaxMembers && MaxMembers != 0)) || (Remove && (loggedOnGroupEntry.MembershipEntryCollection.Count == MinMembers && MinMembers != 0)))
                 {
                     Tracing.LibrarySession.LogError(Remove ? "QueueLibrary::Service:RemoveUserFromGroup:Not allowed, to few users" : "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Not allowed, to many users");
                     Tracing.LibrarySession.LeaveMethod("QueueLibrary::Service:AddRemoveUserToOrFromGroup");
-                    loggedGroupEnum.FreeForReuse();
+                    loggedOnGroupEnum.FreeForReuse();
                     loggedOffGroupEnum.FreeForReuse();
                     return RESULT.NotAllowed;
                 }
@@ -1088,15 +1088,15 @@ namespace QuasaZo {
                 Tracing.LibrarySession.LogString(Remove ? "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Adding member to logged off group" : "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Adding member to logged on group", UserName);
                 newMembershipEntry = new SWConfigDataClientLib.Proxies.Groups.MembershipEntry();
                 newMembershipEntry.UserID = userEntry.UserID;
-                newMembershipEntry.GroupID = (Remove ? loggedOffGroupEntry.GroupID : loggedGroupEntry.GroupID);
+                newMembershipEntry.GroupID = (Remove ? loggedOffGroupEntry.GroupID : loggedOnGroupEntry.GroupID);
                 newMembershipEntry.Position = 0;
 
                 Tracing.LibrarySession.LogString(Remove ? "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Removing member from logged on group" : "QueueLibrary::Service:AddRemoveUserToOrFromGroup:Removing member from logged off group", UserName);
                 if (Remove == false)
                 {
-                    loggedGroupEntry.MembershipEntryCollection.Add(newMembershipEntry);
-                    loggedGroupEntry.Update(true);
-                    loggedGroupEnum.FreeForReuse();
+                    loggedOnGroupEntry.MembershipEntryCollection.Add(newMembershipEntry);
+                    loggedOnGroupEntry.Update(true);
+                    loggedOnGroupEnum.FreeForReuse();
                     foreach (SWConfigDataClientLib.Proxies.Groups.MembershipEntry removeMember in loggedOffGroupEntry.MembershipEntryCollection)
                     {
                         if (removeMember.UserID == userEntry.UserID)
@@ -1114,13 +1114,13 @@ namespace QuasaZo {
                     loggedOffGroupEntry.MembershipEntryCollection.Add(newMembershipEntry);
                     loggedOffGroupEntry.Update(true);
                     loggedOffGroupEnum.FreeForReuse();
-                    foreach (SWConfigDataClientLib.Proxies.Groups.MembershipEntry removeMember in loggedGroupEntry.MembershipEntryCollection)
+                    foreach (SWConfigDataClientLib.Proxies.Groups.MembershipEntry removeMember in loggedOnGroupEntry.MembershipEntryCollection)
                     {
                         if (removeMember.UserID == userEntry.UserID)
                         {
-                            loggedGroupEntry.MembershipEntryCollection.Remove(removeMember);
-                            loggedGroupEntry.Update(true);
-                            loggedGroupEnum.FreeForReuse();
+                            loggedOnGroupEntry.MembershipEntryCollection.Remove(removeMember);
+                            loggedOnGroupEntry.Update(true);
+                            loggedOnGroupEnum.FreeForReuse();
                             break;
                         }
                     }
